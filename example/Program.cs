@@ -16,7 +16,7 @@ PDFDrawingContext context = new PDFDrawingContext(new PdfGraphics(), new Graphic
 context.EmbedFonts = true;
 context.AutoTag = true;
 context.ImageQuality = 100;
-context.IntializeGraphics(new WPageSetup());
+context.InitializeGraphics(new WPageSetup());
 int autoTagsCount = 0;
 context.Draw(new Page(), ref autoTagsCount);
 context.DisposeGraphics();

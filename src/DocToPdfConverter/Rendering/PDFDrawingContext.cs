@@ -252,7 +252,7 @@ namespace Syncfusion.DocToPdfConverter.Rendering
         internal void UpdateBookmarkTargetPosition(Entity ent, LayoutedWidget ltWidget) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal void CreateBookmarkRerefeceLink(Entity ent, LayoutedWidget ltWidget) { }
+        internal void CreateBookmarkReferenceLink(Entity ent, LayoutedWidget ltWidget) { }
         
         /// <summary>
         /// The caller's text variable is passed by ref and may be replaced by this call, not merely
@@ -1031,7 +1031,7 @@ namespace Syncfusion.DocToPdfConverter.Rendering
         { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void IntializeGraphics(WPageSetup pageSetup) { }
+        public void InitializeGraphics(WPageSetup pageSetup) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DisposeGraphics() { }
@@ -1172,7 +1172,7 @@ namespace Syncfusion.DocToPdfConverter.Rendering
         private void FindLeftRightHeadPoints(bool isFlipHorizontal, bool isFlipVertical, float width, PointF[] linePoints, ref PointF[] points, float arrowAngle, float arrowLength, bool isFromBeginArrow) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ConstrucBasetLine(bool isFromBeginArrow, PointF points, PointF[] linePoints, ref PointF point1, ref PointF point2) { }
+        private void ConstructBaseLine(bool isFromBeginArrow, PointF points, PointF[] linePoints, ref PointF point1, ref PointF point2) { }
 
         /// <summary>
         /// As with the other default-value helpers, the by-ref floats keep the caller's values
