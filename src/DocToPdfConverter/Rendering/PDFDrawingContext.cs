@@ -323,10 +323,10 @@ namespace Syncfusion.DocToPdfConverter.Rendering
         internal void ShiftEqFieldXYPosition(LayoutedEQFields ltEQField, float xPosition, float yPosition) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void GenerateErrorFieldCode(LayoutedEQFields ltEQFiled, float xPosition, float yPosition, WCharacterFormat charFormat) { }
+        public void GenerateErrorFieldCode(LayoutedEQFields ltEQField, float xPosition, float yPosition, WCharacterFormat charFormat) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void ShiftEqFieldYPosition(LayoutedEQFields LayoutedEQFields, float yPosition) { }
+        public void ShiftEqFieldYPosition(LayoutedEQFields ltEQField, float yPosition) { }
         #endregion
         #region Draw_String
 
@@ -708,7 +708,7 @@ namespace Syncfusion.DocToPdfConverter.Rendering
         internal void Draw(SplitWidgetContainer widget, LayoutedWidget layoutedWidget) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AlignChildWidgets(LayoutedWidget LastLine, WParagraph paragraph) { }
+        private void AlignChildWidgets(LayoutedWidget lastLine, WParagraph paragraph) { }
 
         #endregion
         #region Draw_WidgetContainer
@@ -873,7 +873,7 @@ namespace Syncfusion.DocToPdfConverter.Rendering
         internal void Draw(WDropDownFormField dropDownFormField, LayoutedWidget ltWidget) { }
         #endregion
 
-        #region Draw_WFiled
+        #region Draw_WField
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Draw(WField field, LayoutedWidget ltWidget) { }
         #endregion
@@ -1234,7 +1234,7 @@ namespace Syncfusion.DocToPdfConverter.Rendering
             /// the direction of the copy.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private void InitBorder(Border destination, Border sourse) { }
+            private void InitBorder(Border destination, Border source) { }
         }
     }
 
